@@ -42,6 +42,10 @@ namespace RALNOZA.QTMInterface
         public uint Version;
     }
 
+    public class ParamChangedEventArgs : EventArgs
+    {
+    }
+
     public class TestPlanCreatedEventArgs : EventArgs
     {
         public QTMInterface.Business_Objects.TestPlanMaster TestPlan;

@@ -173,10 +173,38 @@ namespace RALNOZA.QTMInterface
 	}
 
 	/// <summary>
+	/// Passed is 0, so a test case version whose expected result was never set reads as Passed.
+	/// </summary>
+	public enum ExpectedResults
+	{
+		Passed,
+		Failed,
+	}
+
+	/// <summary>
+	/// The debug messages a plugin asks for through GetDebugMsg.
+	/// </summary>
+	public enum DebugMsgType
+	{
+		DEBUG_WIN_INFO,
+		TRACE_INFO,
+		CLEAR_WINDOW,
+		POLL_TRACE,
+	}
+
+	/// <summary>
 	/// Running is pinned to 5, which is the value it would take anyway. Pausing through Aborted
 	/// follow on as 6 to 9. Failed is 0, so an unset result reads as Failed.
 	/// </summary>
 	public enum TestResult { Failed,Passed,Exception,IgnoreSession,Indeterminate, Running=5, Pausing, Skipped, Blocked, Aborted }  
+
+	public enum DataType
+	{
+	}
+
+	public enum IOType
+	{
+	}
 
 	#region Serialization
 	/// <summary>
@@ -736,6 +764,10 @@ namespace RALNOZA.QTMInterface
         StopContext,
         StopTest,
         Clear
+    }
+
+    public enum HTMLCommand
+    {
     }
 	#endregion
 

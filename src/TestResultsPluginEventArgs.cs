@@ -5,6 +5,21 @@ using RALNOZA.QTMInterface.Business_Objects;
 
 namespace RALNOZA.QTMInterface
 {
+    public enum CallbackCategory
+    {
+        SPECIAL_MESSAGE,
+    }
+
+    /// <summary>
+    /// The host's answer to a plugin's request. Result is false and Message null until the host
+    /// sets them.
+    /// </summary>
+    public class CallbackResultInfo
+    {
+        public bool Result;
+        public object Message;
+    }
+
     /// <summary>
     /// Provides the interface the allows the TestExecPlus plugins to send information
     /// back to the ExecPLus framework.
@@ -67,5 +82,13 @@ namespace RALNOZA.QTMInterface
             get { return message; }
             set { message = value; }
         }
+    }
+
+    /// <summary>
+    /// The request a test tree plugin sends to the host; it carries the same Key, Message and
+    /// MessageCategory.
+    /// </summary>
+    public class TTDPluginEventArgs : TestResultsPluginEventArgs
+    {
     }
 }

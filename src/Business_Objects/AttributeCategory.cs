@@ -1,3 +1,5 @@
+using System.Collections.ObjectModel;
+
 namespace RALNOZA.QTMInterface.Business_Objects
 {
     /// <summary>
@@ -12,5 +14,9 @@ namespace RALNOZA.QTMInterface.Business_Objects
         public AttributeCategoryType CategoryType { get; set; }
 
         public AttributeObservableCollection AllValues { get; set; }
+    }
+
+    public class AttributeObservableCollection : ObservableCollection<AttributeValue>
+    {
     }
 }
