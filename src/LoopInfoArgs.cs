@@ -310,6 +310,7 @@ namespace RALNOZA.QTMInterface
             LinkedToAnotherDocument,
 		}
 
+		[Serializable]
 		public struct TestContainerInfo
 		{
 			public string FileName;
@@ -325,6 +326,7 @@ namespace RALNOZA.QTMInterface
 			public string NewTestName;
 		}
 
+		[Serializable]
 		public struct TestResultDetails
 		{
 			public string Comments;
@@ -336,10 +338,6 @@ namespace RALNOZA.QTMInterface
 		}
 
 
-		/// <summary>
-		/// MsgData is serializable, but its ContainerInfo and ResultDetails fields are structs that
-		/// are not marked Serializable, so binary serialization of a MsgData will fail.
-		/// </summary>
 		[Serializable]
 		public struct MsgData
 		{

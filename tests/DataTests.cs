@@ -1,6 +1,9 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using RALNOZA.QTMInterface;
 using RALNOZA.QTMInterface.Business_Objects;
@@ -98,6 +101,39 @@ namespace RALNOZA.QTMInterface.Tests
             Assert.Null(readVersion.Master);
             Assert.Equal("21", readVersion.Steps[0].Parameters[0].Value);
             Assert.Equal("Measure", readPlan.LatestVersion.TestCases[0].Steps[0].Name);
+        }
+
+        [Fact]
+        public void AttributeValuesWithOneIdAreOneValue()
+        {
+            AttributeValue a = new AttributeValue { Id = 7, Value = "Red" };
+            AttributeValue b = new AttributeValue { Id = 7, Value = "Blue" };
+
+            Assert.Contains(b, new List<AttributeValue> { a });
+            Assert.Contains(b, new HashSet<AttributeValue> { a });
+            Assert.Single(new[] { a, b }.Distinct());
+            Assert.Equal("Red", new Dictionary<AttributeValue, string> { { a, "Red" } }[b]);
+        }
+
+        [Fact]
+        public void MsgDataSurvivesBinarySerialization()
+        {
+            MsgData msg = new MsgData { msgType = TestMsgType.OnTestStop, Result = TestResult.Passed, TestName = "TxPower" };
+            msg.ContainerInfo.FileName = "Radio.dll";
+            msg.ContainerInfo.Version = "1.2";
+            msg.ResultDetails.ErrCode = "E42";
+            msg.ResultDetails.LogFilePath = "TxPower.log";
+            BinaryFormatter formatter = new BinaryFormatter();
+            MemoryStream stream = new MemoryStream();
+
+            formatter.Serialize(stream, msg);
+            stream.Position = 0;
+            MsgData read = (MsgData)formatter.Deserialize(stream);
+
+            Assert.Equal(TestMsgType.OnTestStop, read.msgType);
+            Assert.Equal("TxPower", read.TestName);
+            Assert.Equal(msg.ContainerInfo, read.ContainerInfo);
+            Assert.Equal(msg.ResultDetails, read.ResultDetails);
         }
     }
 }

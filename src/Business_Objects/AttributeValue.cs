@@ -12,10 +12,6 @@ namespace RALNOZA.QTMInterface.Business_Objects
 
         public string CategoryName { get; set; }
 
-        /// <summary>
-        /// Equals is overridden but GetHashCode is not, so lookups in hash-based collections will
-        /// not match by Id.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if ( ((obj as AttributeValue) != null) && ((obj as AttributeValue).Id == this.Id))
@@ -23,6 +19,11 @@ namespace RALNOZA.QTMInterface.Business_Objects
                 return true;
             }
             return false;
+        }
+
+        public override int GetHashCode()
+        {
+            return Id.GetHashCode();
         }
     }
 }
