@@ -43,6 +43,12 @@ namespace HostExample
             return double.Parse(text, CultureInfo.InvariantCulture);
         }
 
+        static bool InLimits(ParamInfo param)
+        {
+            double value = Number(param.ParameterValue);
+            return Number(param.LowerLimit) <= value && value <= Number(param.UpperLimit);
+        }
+
         /// <summary>
         /// The handler a host sets on TTDPlugIn.OnTTDPluginHandler.
         /// </summary>
@@ -53,11 +59,11 @@ namespace HostExample
             {
                 case "Select Test Node":
                     SelectNodeInfo info = (SelectNodeInfo)e.Message;
-                    ParamInfo[] found = tree.Where(p => p.TestName.Contains(info.TestName)).ToArray();
-                    answer.Result = found.Length > 0;
+                    string match = tree.Select(p => p.TestName).FirstOrDefault(n => n.Contains(info.TestName));
+                    answer.Result = match != null;
                     if (answer.Result)
                     {
-                        selected = found[0].TestName;
+                        selected = match;
                         lastResult = null;
                     }
                     break;
@@ -70,9 +76,7 @@ namespace HostExample
                     answer.Result = selected != null && paramList != null;
                     if (answer.Result)
                     {
-                        bool inLimits = paramList.All(p => Number(p.LowerLimit) <= Number(p.ParameterValue)
-                            && Number(p.ParameterValue) <= Number(p.UpperLimit));
-                        lastResult = inLimits ? TestResult.Passed : TestResult.Failed;
+                        lastResult = paramList.All(InLimits) ? TestResult.Passed : TestResult.Failed;
                     }
                     break;
                 case "Get Selected Test Result":
