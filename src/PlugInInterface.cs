@@ -82,8 +82,7 @@ namespace RALNOZA.QTMInterface
         /// </summary>
         public virtual bool Closing()
         {
-            bool ret = true;
-            return ret;
+            return true;
         }
 
         /// <summary>

@@ -71,7 +71,6 @@ namespace RALNOZA.QTMInterface
             paramList = null;
             try
             {
-                paramList = null;
                 TTDPluginEventArgs e = new TTDPluginEventArgs();
                 e.Key = "Get Selected Test Parameters";
                 e.MessageCategory = CallbackCategory.SPECIAL_MESSAGE;
