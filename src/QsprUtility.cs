@@ -25,20 +25,20 @@ namespace RALNOZA.QTMInterface
                 if (double.TryParse(strVal, out doubleVal))
                     return true;
 
-                string[] index;
+                string[] nameAndValue;
 
                 // Split at ';' and get better chunks to get val-double pairs 
-                string[] index1 = constraints.Split(new char[] { ';' });
+                string[] pairs = constraints.Split(new char[] { ';' });
 
                 // Loop through each val-double pair and find if supplied 'strVal' matches it's val part
-                foreach (string str in index1)
+                foreach (string pair in pairs)
                 {
                     // Chunks with no '=' or more than one are skipped, as are empty chunks from a
                     // trailing ';'. Names must match exactly, case included.
-                    index = str.Split(new char[] { '=' });
+                    nameAndValue = pair.Split(new char[] { '=' });
                     // Match
-                    if (index.Length == 2 && index[0] == strVal)   
-                        return double.TryParse(index[1], out doubleVal);
+                    if (nameAndValue.Length == 2 && nameAndValue[0] == strVal)   
+                        return double.TryParse(nameAndValue[1], out doubleVal);
                 }
                 // No match leaves doubleVal at 0 from the failed TryParse.
                 return false;
