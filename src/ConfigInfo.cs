@@ -12,7 +12,7 @@ namespace RALNOZA.QTMInterface
 	public class ConfigInfo
 	{
 		/// <summary>
-		/// The field starter "base" is always overwritten by the constructor, so new instances are
+		/// The initial value "base" is always overwritten by the constructor, so new instances are
 		/// named "test".
 		/// </summary>
 		private string name = "base";

@@ -14,7 +14,7 @@ namespace RALNOZA.QTMInterface
 	public delegate void TestMsgHandler(ArrayList msg);
 
 	//
-	// SQRPClosingMsgHandler: Delegate to be used when the QSPR window is about to close.
+	// QSPRClosingMsgHandler: Delegate to be used when the QSPR window is about to close.
 	//	required by some applications to close all associated apps to QSPR.
 	//
 	public delegate void QSPRClosingMsgHandler();

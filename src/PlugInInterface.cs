@@ -301,7 +301,7 @@ namespace RALNOZA.QTMInterface
         }
 
         /// <summary>
-        /// Toolbar image list. Please pass null if you do not ttdWant any images 
+        /// Toolbar image list. Please pass null if you do not want any images 
         /// on the toolbar.
         /// </summary>
         /// <value>
@@ -315,7 +315,7 @@ namespace RALNOZA.QTMInterface
 
         /// <summary>
         /// ToolButton item array list. Please pass the null if you do not
-        /// ttdWant any images on the toolbar.
+        /// want any images on the toolbar.
         /// </summary>
         /// <value>
         /// Each item in the arraylist is ToolbarItemStruct.
